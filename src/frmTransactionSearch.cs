@@ -69,6 +69,53 @@ namespace KashFlowPayPal
             System.Diagnostics.Process.Start("http://api.kashflow.co.uk");
         }
 
+        private void btnSubmit_Click(object sender, EventArgs e)
+        {
+            // "Within" counts back from now; "From" ... "To" takes whole days.
+            DateTime endDate = DateTime.Now;
+            DateTime startDate;
+            if (radWithin.Checked)
+            {
+                switch (cmbWithin.SelectedIndex)
+                {
+                    case 0: startDate = endDate.AddDays(-1); break;
+                    case 1: startDate = endDate.AddDays(-7); break;
+                    case 2: startDate = endDate.AddDays(-14); break;
+                    case 3: startDate = endDate.AddMonths(-1); break;
+                    case 4: startDate = endDate.AddMonths(-6); break;
+                    default: startDate = endDate.AddYears(-1); break;
+                }
+            }
+            else
+            {
+                startDate = dtpStartDate.Value.Date;
+                endDate = dtpEndDate.Value.Date.AddDays(1).AddTicks(-1);
+            }
+
+            PayPalAPI api = new PayPalAPI();
+            TransactionSearchResponseType resSearch = api.TransactionSearch(startDate, endDate);
+
+            lstTransactions.Items.Clear();
+            btnAssignTransactions.Enabled = false;
+            if (resSearch.Errors != null)
+            {
+                lblMessage.Text = resSearch.Errors[0].LongMessage;
+                return;
+            }
+
+            foreach (PaymentTransactionSearchResultType t in resSearch.PaymentTransactions)
+            {
+                ListViewItem item = new ListViewItem(t.Timestamp.ToString());
+                item.SubItems.Add(t.Status);
+                item.SubItems.Add(t.PayerDisplayName);
+                item.SubItems.Add(t.GrossAmount.Value);
+                item.Tag = t.TransactionID;
+                lstTransactions.Items.Add(item);
+            }
+            btnAssignTransactions.Enabled = lstTransactions.Items.Count > 0;
+            lblMessage.Text = lstTransactions.Items.Count + " transaction(s) found";
+        }
+
         private void btnAssignTransactions_Click(object sender, EventArgs e)
         {
             ProgramOptions optIni = new ProgramOptions();

@@ -5,50 +5,7 @@ namespace KashFlowPayPal.uk.co.kashflow.secure {
     using System.Xml.Serialization;
     
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2046.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="KashFlowAPISoap", Namespace="KashFlow")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(JournalLine))]
     public partial class KashFlowAPI : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        private System.Threading.SendOrPostCallback InsertCustomerOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback UpdateCustomerOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SearchCustomerByCustTextOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SetCustomerVATNumberOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetCustomerCurrencyOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SetCustomerCurrencyOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback DeleteCustomerOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetCustomerSourcesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetCustomersByPostcodeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetCustomerBalanceOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetCustomerAdvancePaymentsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsertOrUpdateProjectOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetProjects_FullOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetProjectsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetProjectByIdOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetProjectByRefOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetProjectByNameOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InsertSupplierOperationCompleted;
-        
         /// <remarks/>
         public void InsertCustomerAsync(string UserName, string Password, Customer custr, object userState) {
             if ((this.InsertCustomerOperationCompleted == null)) {

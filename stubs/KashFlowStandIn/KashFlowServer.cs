@@ -301,7 +301,7 @@ namespace KashFlowStandIn
             return copy;
         }
 
-        // "Name=value, ..." for the element's children; a list such as Lines gives "Lines=[...], [...]".
+        // "Name=value, ..." on one line for the element's children; a list such as Lines gives "Lines=[...], [...]".
         private static string Describe(XmlElement element)
         {
             List<string> parts = new List<string>();
@@ -314,7 +314,7 @@ namespace KashFlowStandIn
                 }
                 if (FirstChild(child) == null)
                 {
-                    parts.Add(child.LocalName + "=" + child.InnerText);
+                    parts.Add(child.LocalName + "=" + child.InnerText.Replace("\n", "\\n"));
                     continue;
                 }
                 List<string> items = new List<string>();

@@ -41,20 +41,30 @@ namespace KashFlowPayPal.Tests
             return (T)parent.Controls.Find(name, true)[0];
         }
 
-        // Clicks a menu item of the main window, and acts on the dialog that it opens once the
-        // dialog is up; the dialog is closed afterwards if the action left it open.
-        protected void OnMenu<T>(string menuItem, Action<T> act) where T : Form
+        // Acts on the first visible form of type T once the message loop is idle with it shown,
+        // as a user acts on a window that has opened.
+        public static void WhenShown<T>(Action<T> act) where T : Form
         {
             EventHandler idle = null;
             idle = delegate
             {
-                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (dialog == null) return;
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null) return;
                 Application.Idle -= idle;
-                act(dialog);
-                if (dialog.Visible) dialog.DialogResult = DialogResult.Cancel;
+                act(form);
             };
             Application.Idle += idle;
+        }
+
+        // Clicks a menu item of the main window, and acts on the dialog that it opens; the dialog
+        // is closed afterwards if the action left it open.
+        protected void OnMenu<T>(string menuItem, Action<T> act) where T : Form
+        {
+            WhenShown<T>(dialog =>
+            {
+                act(dialog);
+                if (dialog.Visible) dialog.DialogResult = DialogResult.Cancel;
+            });
             Main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>())
                 .Single(i => i.Name == menuItem).PerformClick();
         }

@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -13,19 +12,14 @@ namespace KashFlowPayPal.Tests
         {
             bool within = false, importEnabled = true;
             string range = null, title = null;
-            EventHandler idle = null;
-            idle = delegate
+            FormTest.WhenShown<frmTransactionSearch>(main =>
             {
-                frmTransactionSearch main = Application.OpenForms.OfType<frmTransactionSearch>().FirstOrDefault(f => f.Visible);
-                if (main == null) return;
-                Application.Idle -= idle;
                 title = main.Text;
                 within = ((RadioButton)main.Controls.Find("radWithin", true)[0]).Checked;
                 range = (string)((ComboBox)main.Controls.Find("cmbWithin", true)[0]).SelectedItem;
                 importEnabled = main.Controls.Find("btnAssignTransactions", true)[0].Enabled;
                 ((Button)main.Controls.Find("btnExit", true)[0]).PerformClick();
-            };
-            Application.Idle += idle;
+            });
 
             typeof(Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
 

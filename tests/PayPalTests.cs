@@ -88,16 +88,11 @@ namespace KashFlowPayPal.Tests
             ListViewItem row = List.Items[0];
             row.Selected = true;
             string[] details = null;
-            EventHandler idle = null;
-            idle = delegate
+            WhenShown<frmSearchDetailView>(dialog =>
             {
-                frmSearchDetailView dialog = Application.OpenForms.OfType<frmSearchDetailView>().FirstOrDefault(f => f.Visible);
-                if (dialog == null) return;
-                Application.Idle -= idle;
                 details = Find<ListView>(dialog, "lstDetails").Items.Cast<ListViewItem>().Select(i => i.Text + ": " + i.SubItems[1].Text).ToArray();
                 Find<Button>(dialog, "btnClose").PerformClick();
-            };
-            Application.Idle += idle;
+            });
 
             // A double-click: its second press comes with a check box toggle, which the window
             // cancels through ItemCheck, then the double-click itself. (Mono's ListView does not

@@ -14,7 +14,7 @@ namespace KashFlowPayPal.Classes
 
         // The one settings file that the dialogs write, a "name=value" line per setting, in the
         // user's application data folder.
-        public static string SettingsFile
+        private static string SettingsFile
         {
             get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "KashFlowPayPal", "settings.ini"); }
         }

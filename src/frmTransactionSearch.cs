@@ -16,6 +16,7 @@ namespace KashFlowPayPal
         #region Vars
         private ListViewColumnSorter lvwColumnSorter;
         private bool blItemCheckBlocking = false;
+        private bool blImporting = false;
         #endregion
 
         public frmTransactionSearch()
@@ -118,6 +119,9 @@ namespace KashFlowPayPal
 
         private void btnAssignTransactions_Click(object sender, EventArgs e)
         {
+            // A click while an import is running would import the same checked items again.
+            if (blImporting) return;
+
             ProgramOptions optIni = new ProgramOptions();
             optIni.LoadCustomerSettings();
 
@@ -155,221 +159,245 @@ namespace KashFlowPayPal
 
             // Checked items are imported one at a time, in the list's current display order. Each
             // one makes its own calls to PayPal and KashFlow.
-            foreach (ListViewItem l in lstTransactions.Items)
+            blImporting = true;
+            try
             {
-                if (l.Checked == true)
+                foreach (ListViewItem l in lstTransactions.Items)
                 {
-                    lblMessage.Text = "Obtaining transaction " + l.Tag.ToString().Trim() + " details from PayPal";
-                    // DoEvents repaints the status label between blocking network calls. It also
-                    // lets other UI events run while the loop is still in progress.
-                    Application.DoEvents();
-                    resTransDetails = api.GetTransactionDetails(l.Tag.ToString().Trim());
-
-                    if (resTransDetails.Errors != null)
+                    if (l.Checked == true)
                     {
-                        lblMessage.Text = resTransDetails.Errors[0].LongMessage;
+                        lblMessage.Text = "Obtaining transaction " + l.Tag.ToString().Trim() + " details from PayPal";
+                        // DoEvents repaints the status label between blocking network calls. It also
+                        // lets other UI events run while the loop is still in progress; a click on
+                        // this button then returns at once.
                         Application.DoEvents();
-                        // The error stays on screen for a second before the next checked
-                        // transaction is tried; errors never stop the loop.
-                        System.Threading.Thread.Sleep(1000);
-                        continue;
-                    }
+                        resTransDetails = api.GetTransactionDetails(l.Tag.ToString().Trim());
 
-                    lblMessage.Text = "Inserting transaction " + l.Tag.ToString().Trim();
-                    Application.DoEvents();
-
-                    InvoiceLine invoiceLineIns = new InvoiceLine();
-                    invoiceLineIns.Quantity = 1;
-                    // A transaction with no item list leaves the line description unset; the
-                    // exception is only written to the console.
-                    try
-                    {
-                        invoiceLineIns.Description = resTransDetails.PaymentTransactionDetails.PaymentItemInfo.PaymentItem[0].Name;
-                    }
-                    catch (Exception exc) {
-                        Console.WriteLine(exc.Message);
-                    }
-
-                    string notetext = resTransDetails.PaymentTransactionDetails.PayerInfo.PayerName.FirstName + " " + resTransDetails.PaymentTransactionDetails.PayerInfo.PayerName.LastName + "\n";
-                    notetext += resTransDetails.PaymentTransactionDetails.PayerInfo.PayerBusiness + "\n";
-                    notetext += resTransDetails.PaymentTransactionDetails.PayerInfo.Address.StateOrProvince + "\n";
-                    notetext += resTransDetails.PaymentTransactionDetails.PayerInfo.PayerCountry + "\n";
-
-                    decimal totalAmount = 0.00M;
-
-                    try
-                    {
-                        // Any conversion failure is swallowed, so the invoice line falls back to a
-                        // rate of 0.00 rather than aborting this transaction.
-                        totalAmount = Convert.ToDecimal(resTransDetails.PaymentTransactionDetails.PaymentInfo.GrossAmount.Value);                        
-                    }
-                    catch
-                    {
-                    }
-
-                    if (KashAPI.isUserVATRegistered())
-                    {
-                        
-                        decimal totalAmount2 = totalAmount;
-                        decimal netamount = 0;
-                        // A VAT rate of zero skips the division and leaves the whole gross as the
-                        // line rate, while still marking the line as VAT-registered.
-                        if (optIni.VATRate != 0)
+                        if (resTransDetails.Errors != null)
                         {
-                            // Gross is treated as VAT-inclusive, so the net line rate is gross
-                            // divided by (1 + rate/100). With a gross of 120.00 and a rate of 20,
-                            // the divisor is 1.20 and the rate becomes 100.00.
-                            netamount = (optIni.VATRate / 100) + 1;
-                            totalAmount2 = totalAmount / netamount;
+                            lblMessage.Text = resTransDetails.Errors[0].LongMessage;
+                            Application.DoEvents();
+                            // The error stays on screen for a second before the next checked
+                            // transaction is tried; errors never stop the loop.
+                            System.Threading.Thread.Sleep(1000);
+                            continue;
                         }
-                        invoiceLineIns.Rate =  totalAmount2;
-                        invoiceLineIns.VatRate = optIni.VATRate;
-                    }
-                    else
-                    {
-                        invoiceLineIns.Rate = totalAmount;
-                        invoiceLineIns.VatAmount = 0;
-                        invoiceLineIns.VatRate = 0;
-                    }
 
-                    invoiceLineIns.ChargeType = optIni.ProductID;
+                        lblMessage.Text = "Inserting transaction " + l.Tag.ToString().Trim();
+                        Application.DoEvents();
 
-                    Invoice invoiceIns = new Invoice();
-                    invoiceIns.Lines = new InvoiceLine[1];
-                    invoiceIns.Lines.SetValue(invoiceLineIns, 0);
-                    // An invoice number of 0 is sent on insert; the number actually used comes
-                    // back from InsertInvoice and is linked to the payment.
-                    invoiceIns.InvoiceNumber = 0;
-
-                    KashFlowAPI ka = new KashFlowAPI();
-
-                    if (optIni.AllCustomers == true)
-                    {
-                        string CurrentException = "";
-                        string CurrentException2 = "";
-
-                        //check if we can find existing customer first
-                        Customer CustomerByEmail = ka.GetCustomerByEmail(PayPalConstants.KASH_API_USERNAME, PayPalConstants.KASH_API_PASSWORD, resTransDetails.PaymentTransactionDetails.PayerInfo.Payer, out CurrentException, out CurrentException2);
-
-                        // The existing customer is reused only when the lookup reports "OK" and
-                        // returns an object. Any other outcome, including a failed lookup, creates
-                        // a new customer.
-                        if (CurrentException == "OK" && CustomerByEmail != null)
+                        InvoiceLine invoiceLineIns = new InvoiceLine();
+                        invoiceLineIns.Quantity = 1;
+                        // A transaction with no item list leaves the line description unset; the
+                        // exception is only written to the console.
+                        try
                         {
-                            invoiceIns.CustomerID = CustomerByEmail.CustomerID;
+                            invoiceLineIns.Description = resTransDetails.PaymentTransactionDetails.PaymentItemInfo.PaymentItem[0].Name;
+                        }
+                        catch (Exception exc) {
+                            Console.WriteLine(exc.Message);
+                        }
+
+                        string notetext = resTransDetails.PaymentTransactionDetails.PayerInfo.PayerName.FirstName + " " + resTransDetails.PaymentTransactionDetails.PayerInfo.PayerName.LastName + "\n";
+                        notetext += resTransDetails.PaymentTransactionDetails.PayerInfo.PayerBusiness + "\n";
+                        notetext += resTransDetails.PaymentTransactionDetails.PayerInfo.Address.StateOrProvince + "\n";
+                        notetext += resTransDetails.PaymentTransactionDetails.PayerInfo.PayerCountry + "\n";
+
+                        decimal totalAmount = 0.00M;
+
+                        try
+                        {
+                            // Any conversion failure is swallowed, so the invoice line falls back to a
+                            // rate of 0.00 rather than aborting this transaction.
+                            totalAmount = Convert.ToDecimal(resTransDetails.PaymentTransactionDetails.PaymentInfo.GrossAmount.Value);                        
+                        }
+                        catch
+                        {
+                        }
+
+                        if (KashAPI.isUserVATRegistered())
+                        {
+                        
+                            decimal totalAmount2 = totalAmount;
+                            decimal netamount = 0;
+                            // A VAT rate of zero skips the division and leaves the whole gross as the
+                            // line rate, while still marking the line as VAT-registered.
+                            if (optIni.VATRate != 0)
+                            {
+                                // Gross is treated as VAT-inclusive, so the net line rate is gross
+                                // divided by (1 + rate/100). With a gross of 120.00 and a rate of 20,
+                                // the divisor is 1.20 and the rate becomes 100.00.
+                                netamount = (optIni.VATRate / 100) + 1;
+                                totalAmount2 = totalAmount / netamount;
+                            }
+                            invoiceLineIns.Rate =  totalAmount2;
+                            invoiceLineIns.VatRate = optIni.VATRate;
                         }
                         else
                         {
-                            //insert new customer
-                            Customer customerIns = new Customer();
+                            invoiceLineIns.Rate = totalAmount;
+                            invoiceLineIns.VatAmount = 0;
+                            invoiceLineIns.VatRate = 0;
+                        }
 
-                            // The length check reads the transaction ID from the response, but the
-                            // code is cut from the list item's tag. When that ID is longer than 12
-                            // characters, the code keeps only its first 11.
-                            if (resTransDetails.PaymentTransactionDetails.PaymentInfo.TransactionID.Length > 12)
+                        invoiceLineIns.ChargeType = optIni.ProductID;
+
+                        Invoice invoiceIns = new Invoice();
+                        invoiceIns.Lines = new InvoiceLine[1];
+                        invoiceIns.Lines.SetValue(invoiceLineIns, 0);
+                        // An invoice number of 0 is sent on insert; the number actually used comes
+                        // back from InsertInvoice and is linked to the payment.
+                        invoiceIns.InvoiceNumber = 0;
+
+                        KashFlowAPI ka = new KashFlowAPI();
+
+                        if (optIni.AllCustomers == true)
+                        {
+                            string CurrentException = "";
+                            string CurrentException2 = "";
+
+                            //check if we can find existing customer first
+                            Customer CustomerByEmail = ka.GetCustomerByEmail(PayPalConstants.KASH_API_USERNAME, PayPalConstants.KASH_API_PASSWORD, resTransDetails.PaymentTransactionDetails.PayerInfo.Payer, out CurrentException, out CurrentException2);
+
+                            // The existing customer is reused only when the lookup reports "OK" and
+                            // returns an object. Any other outcome, including a failed lookup, creates
+                            // a new customer.
+                            if (CurrentException == "OK" && CustomerByEmail != null)
                             {
-                                customerIns.Code = l.Tag.ToString().Trim().Substring(0, 11);
+                                invoiceIns.CustomerID = CustomerByEmail.CustomerID;
                             }
                             else
                             {
-                                customerIns.Code = l.Tag.ToString().Trim();
+                                //insert new customer
+                                Customer customerIns = new Customer();
+
+                                // The length check reads the transaction ID from the response, but the
+                                // code is cut from the list item's tag. When that ID is longer than 12
+                                // characters, the code keeps only its first 11.
+                                if (resTransDetails.PaymentTransactionDetails.PaymentInfo.TransactionID.Length > 12)
+                                {
+                                    customerIns.Code = l.Tag.ToString().Trim().Substring(0, 11);
+                                }
+                                else
+                                {
+                                    customerIns.Code = l.Tag.ToString().Trim();
+                                }
+
+                                customerIns.Name = resTransDetails.PaymentTransactionDetails.PayerInfo.PayerName.FirstName + " " + resTransDetails.PaymentTransactionDetails.PayerInfo.PayerName.LastName;
+                                customerIns.Contact = resTransDetails.PaymentTransactionDetails.PayerInfo.PayerName.FirstName + " " + resTransDetails.PaymentTransactionDetails.PayerInfo.PayerName.LastName;
+                                customerIns.Telephone = resTransDetails.PaymentTransactionDetails.PayerInfo.ContactPhone;
+                                customerIns.Email = resTransDetails.PaymentTransactionDetails.PayerInfo.Payer;
+                                customerIns.Address1 = resTransDetails.PaymentTransactionDetails.PayerInfo.Address.Street1;
+                                customerIns.Address2 = resTransDetails.PaymentTransactionDetails.PayerInfo.Address.Street2;
+                                customerIns.Address3 = resTransDetails.PaymentTransactionDetails.PayerInfo.Address.CityName;
+                                customerIns.Address4 = resTransDetails.PaymentTransactionDetails.PayerInfo.Address.StateOrProvince;
+                                customerIns.Postcode = resTransDetails.PaymentTransactionDetails.PayerInfo.Address.PostalCode;
+                                customerIns.Notes = "Created by PPKonnect";
+                            
+                                int newCustomerID = ka.InsertCustomer(PayPalConstants.KASH_API_USERNAME, PayPalConstants.KASH_API_PASSWORD, customerIns, out CurrentException, out CurrentException2);
+
+                                if (CurrentException != "OK")
+                                {
+                                    lblMessage.Text = "Customer can not be inserted." + CurrentException2;
+                                    // The link is shown only when the service message ends with
+                                    // "access list", pointing the user to the page opened by
+                                    // lnkAccesslist.
+                                    if (lblMessage.Text.EndsWith("access list") == true) { lnkAccesslist.Visible = true; } else { lnkAccesslist.Visible = false; }
+                                    Application.DoEvents();
+                                    // A failed customer insert ends the whole import, not just this
+                                    // transaction. Items later in the list are skipped and "Import
+                                    // Complete" is never shown.
+                                    return;
+                                }
+
+                                invoiceIns.CustomerID = newCustomerID;
                             }
 
-                            customerIns.Name = resTransDetails.PaymentTransactionDetails.PayerInfo.PayerName.FirstName + " " + resTransDetails.PaymentTransactionDetails.PayerInfo.PayerName.LastName;
-                            customerIns.Contact = resTransDetails.PaymentTransactionDetails.PayerInfo.PayerName.FirstName + " " + resTransDetails.PaymentTransactionDetails.PayerInfo.PayerName.LastName;
-                            customerIns.Telephone = resTransDetails.PaymentTransactionDetails.PayerInfo.ContactPhone;
-                            customerIns.Email = resTransDetails.PaymentTransactionDetails.PayerInfo.Payer;
-                            customerIns.Address1 = resTransDetails.PaymentTransactionDetails.PayerInfo.Address.Street1;
-                            customerIns.Address2 = resTransDetails.PaymentTransactionDetails.PayerInfo.Address.Street2;
-                            customerIns.Address3 = resTransDetails.PaymentTransactionDetails.PayerInfo.Address.CityName;
-                            customerIns.Address4 = resTransDetails.PaymentTransactionDetails.PayerInfo.Address.StateOrProvince;
-                            customerIns.Postcode = resTransDetails.PaymentTransactionDetails.PayerInfo.Address.PostalCode;
-                            customerIns.Notes = "Created by PPKonnect";
-                            
-                            int newCustomerID = ka.InsertCustomer(PayPalConstants.KASH_API_USERNAME, PayPalConstants.KASH_API_PASSWORD, customerIns, out CurrentException, out CurrentException2);
+                        }
+                        else
+                        {
+                            // In single-customer mode the stored customer name is used as a numeric
+                            // customer ID. It must parse as an int or this conversion throws.
+                            invoiceIns.CustomerID = Convert.ToInt32(optIni.CustomerName.Trim());
+                        }
 
-                            if (CurrentException != "OK")
+                        invoiceIns.InvoiceDate = resTransDetails.PaymentTransactionDetails.PaymentInfo.PaymentDate;
+                        invoiceIns.DueDate = resTransDetails.PaymentTransactionDetails.PaymentInfo.PaymentDate;
+
+                        string InvoiceException = "";
+                        string InvoiceException2 = "";
+
+                        int InvoiceNumber = ka.InsertInvoice(PayPalConstants.KASH_API_USERNAME, PayPalConstants.KASH_API_PASSWORD, invoiceIns, out InvoiceException, out InvoiceException2);
+
+                        // The payment is recorded only when the invoice insert reports "OK". A failed
+                        // invoice or payment shows KashFlow's message and ends the import, as a
+                        // failed customer insert does.
+                        if (InvoiceException == "OK")
+                        {
+                            Payment paymentIns = new Payment();
+                            paymentIns.PayAccount = Convert.ToInt32(optIni.BankAccountID.Trim());
+                            // The payment amount is parsed again without protection, so a gross value
+                            // that fell back to 0.00 above can still throw here.
+                            paymentIns.PayAmount = Convert.ToDecimal(resTransDetails.PaymentTransactionDetails.PaymentInfo.GrossAmount.Value);
+                            paymentIns.PayDate = resTransDetails.PaymentTransactionDetails.PaymentInfo.PaymentDate;
+                            paymentIns.PayInvoice = InvoiceNumber;
+                            paymentIns.PayMethod = 8;
+                            paymentIns.PayNote = notetext;
+
+                            int InvoicePaymentID = ka.InsertInvoicePayment(PayPalConstants.KASH_API_USERNAME, PayPalConstants.KASH_API_PASSWORD, paymentIns, out InvoiceException, out InvoiceException2);
+                            if (InvoiceException == "OK")
                             {
-                                lblMessage.Text = "Customer can not be inserted." + CurrentException2;
-                                // The link is shown only when the service message ends with
-                                // "access list", pointing the user to the page opened by
-                                // lnkAccesslist.
-                                if (lblMessage.Text.EndsWith("access list") == true) { lnkAccesslist.Visible = true; } else { lnkAccesslist.Visible = false; }
+                                lblMessage.Text = "Tranasaction has been inserted" + InvoicePaymentID;
                                 Application.DoEvents();
-                                // A failed customer insert ends the whole import, not just this
-                                // transaction. Items later in the list are skipped and "Import
-                                // Complete" is never shown.
+                            }
+                            else
+                            {
+                                lblMessage.Text = "Payment can not be inserted." + InvoiceException2;
                                 return;
                             }
-
-                            invoiceIns.CustomerID = newCustomerID;
                         }
-
-                    }
-                    else
-                    {
-                        // In single-customer mode the stored customer name is used as a numeric
-                        // customer ID. It must parse as an int or this conversion throws.
-                        invoiceIns.CustomerID = Convert.ToInt32(optIni.CustomerName.Trim());
-                    }
-
-                    invoiceIns.InvoiceDate = resTransDetails.PaymentTransactionDetails.PaymentInfo.PaymentDate;
-                    invoiceIns.DueDate = resTransDetails.PaymentTransactionDetails.PaymentInfo.PaymentDate;
-
-                    string InvoiceException = "";
-                    string InvoiceException2 = "";
-
-                    int InvoiceNumber = ka.InsertInvoice(PayPalConstants.KASH_API_USERNAME, PayPalConstants.KASH_API_PASSWORD, invoiceIns, out InvoiceException, out InvoiceException2);
-
-                    // The payment is recorded only when the invoice insert reports "OK". A failed
-                    // invoice or payment leaves no message and moves on silently.
-                    if (InvoiceException == "OK")
-                    {
-                        Payment paymentIns = new Payment();
-                        paymentIns.PayAccount = Convert.ToInt32(optIni.BankAccountID.Trim());
-                        // The payment amount is parsed again without protection, so a gross value
-                        // that fell back to 0.00 above can still throw here.
-                        paymentIns.PayAmount = Convert.ToDecimal(resTransDetails.PaymentTransactionDetails.PaymentInfo.GrossAmount.Value);
-                        paymentIns.PayDate = resTransDetails.PaymentTransactionDetails.PaymentInfo.PaymentDate;
-                        paymentIns.PayInvoice = InvoiceNumber;
-                        paymentIns.PayMethod = 8;
-                        paymentIns.PayNote = notetext;
-
-                        int InvoicePaymentID = ka.InsertInvoicePayment(PayPalConstants.KASH_API_USERNAME, PayPalConstants.KASH_API_PASSWORD, paymentIns, out InvoiceException, out InvoiceException2);
-                        if (InvoiceException == "OK")
+                        else
                         {
-                            lblMessage.Text = "Tranasaction has been inserted" + InvoicePaymentID;
-                            Application.DoEvents();
+                            lblMessage.Text = "Invoice can not be inserted." + InvoiceException2;
+                            return;
                         }
-                    }
 
-                    // The fee is booked whenever the response carries a fee amount, even if the
-                    // invoice or payment insert failed above, so a fee can exist without its
-                    // invoice.
-                    if (resTransDetails.PaymentTransactionDetails.PaymentInfo.FeeAmount != null)
-                    {
-                        //insert fee to bank transaction
-                        BankTransaction bankTrans = new BankTransaction();
-                        bankTrans.TransactionType = optIni.BankTransactionTypeID;
-                        // Here int.Parse is used on the untrimmed account ID, whereas the payment
-                        // uses the trimmed value; surrounding spaces would make this parse throw.
-                        bankTrans.accid = Int32.Parse(optIni.BankAccountID);
-                        bankTrans.TransactionDate = resTransDetails.PaymentTransactionDetails.PaymentInfo.PaymentDate;
-                        bankTrans.Comment = "PayPal Fee";
-                        bankTrans.moneyout = Decimal.Parse(resTransDetails.PaymentTransactionDetails.PaymentInfo.FeeAmount.Value);
-
-                        int TransID = ka.InsertBankTransaction(PayPalConstants.KASH_API_USERNAME, PayPalConstants.KASH_API_PASSWORD, bankTrans, out InvoiceException, out InvoiceException2);
-
-                        if (InvoiceException == "OK")
+                        // The fee is booked when the response carries a fee amount, once its invoice
+                        // and payment are in.
+                        if (resTransDetails.PaymentTransactionDetails.PaymentInfo.FeeAmount != null)
                         {
-                            lblMessage.Text = "PayPal fee has been inserted" + TransID;
-                            Application.DoEvents();
+                            //insert fee to bank transaction
+                            BankTransaction bankTrans = new BankTransaction();
+                            bankTrans.TransactionType = optIni.BankTransactionTypeID;
+                            // Here int.Parse is used on the untrimmed account ID, whereas the payment
+                            // uses the trimmed value; surrounding spaces would make this parse throw.
+                            bankTrans.accid = Int32.Parse(optIni.BankAccountID);
+                            bankTrans.TransactionDate = resTransDetails.PaymentTransactionDetails.PaymentInfo.PaymentDate;
+                            bankTrans.Comment = "PayPal Fee";
+                            bankTrans.moneyout = Decimal.Parse(resTransDetails.PaymentTransactionDetails.PaymentInfo.FeeAmount.Value);
+
+                            int TransID = ka.InsertBankTransaction(PayPalConstants.KASH_API_USERNAME, PayPalConstants.KASH_API_PASSWORD, bankTrans, out InvoiceException, out InvoiceException2);
+
+                            if (InvoiceException == "OK")
+                            {
+                                lblMessage.Text = "PayPal fee has been inserted" + TransID;
+                                Application.DoEvents();
+                            }
+                            else
+                            {
+                                lblMessage.Text = "PayPal fee can not be inserted." + InvoiceException2;
+                                return;
+                            }
                         }
-                    }
-                } //no action for unchecked items!
+                    } //no action for unchecked items!
+                }
+                lblMessage.Text = "Import Complete";
+                return;
             }
-            lblMessage.Text = "Import Complete";
-            return;
+            finally
+            {
+                blImporting = false;
+            }
         }
 
         private void lstTransactions_DoubleClick(object sender, EventArgs e)

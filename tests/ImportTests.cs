@@ -111,6 +111,12 @@ namespace KashFlowPayPal.Tests
         public void ImportBooksCustomerInvoicePaymentAndFeeAndReusesThePayersCustomer()
         {
             SetUp();
+            // A second click on Import while the import runs starts no second import.
+            int clicks = 0;
+            Find<Label>(Main, "lblMessage").TextChanged += delegate
+            {
+                if (Message.StartsWith("Inserting") && clicks++ == 0) Find<Button>(Main, "btnAssignTransactions").PerformClick();
+            };
 
             Import("3XK51924LF6617038", "9CT88362PW1145207");
 
@@ -174,6 +180,11 @@ namespace KashFlowPayPal.Tests
             Assert.Equal("Import Complete", Message);
             Assert.Equal(2, kashFlow.Customers.Count);
             Assert.Equal("2", Field(kashFlow.Invoices.Single(), "CustomerID"));
+
+            // A refused invoice shows KashFlow's message, not "Import Complete".
+            SaveKashFlowCredentials(KashFlowUser, "not-the-password");
+            Find<Button>(Main, "btnAssignTransactions").PerformClick();
+            Assert.Equal("Invoice can not be inserted.Incorrect username or password", Message);
         }
 
         [Fact]

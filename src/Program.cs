@@ -6,9 +6,9 @@ namespace KashFlowPayPal
     static class Program
     {
         // The option dialogs that the main window's menu shows, each created once.
-        public static frmWelcome frmWelco = new frmWelcome();
+        public static frmWelcome frmWelcome = new frmWelcome();
         public static frmMain frmMain = new frmMain();
-        public static frmGeneral frmGenera = new frmGeneral();
+        public static frmGeneral frmGeneral = new frmGeneral();
 
         /// <summary>
         /// The main entry point for the application.

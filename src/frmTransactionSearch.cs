@@ -52,7 +52,7 @@ namespace KashFlowPayPal
 
         private void mnukashFlowCredentials_Click(object sender, EventArgs e)
         {
-            Program.frmWelco.ShowDialog();
+            Program.frmWelcome.ShowDialog();
         }
 
         private void mnupaypalCredentials_Click(object sender, EventArgs e)
@@ -62,7 +62,7 @@ namespace KashFlowPayPal
 
         private void programOptions_Click(object sender, EventArgs e)
         {
-            Program.frmGenera.ShowDialog();
+            Program.frmGeneral.ShowDialog();
         }
 
         private void helpToolStripMenuItem_Click(object sender, EventArgs e)

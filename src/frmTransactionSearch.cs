@@ -253,16 +253,16 @@ namespace KashFlowPayPal
 
                         if (optIni.AllCustomers == true)
                         {
-                            string CurrentException = "";
-                            string CurrentException2 = "";
+                            string CustomerStatus = "";
+                            string CustomerStatusDetail = "";
 
                             //check if we can find existing customer first
-                            Customer CustomerByEmail = ka.GetCustomerByEmail(PayPalConstants.KASH_API_USERNAME, PayPalConstants.KASH_API_PASSWORD, resTransDetails.PaymentTransactionDetails.PayerInfo.Payer, out CurrentException, out CurrentException2);
+                            Customer CustomerByEmail = ka.GetCustomerByEmail(PayPalConstants.KASH_API_USERNAME, PayPalConstants.KASH_API_PASSWORD, resTransDetails.PaymentTransactionDetails.PayerInfo.Payer, out CustomerStatus, out CustomerStatusDetail);
 
                             // The existing customer is reused only when the lookup reports "OK" and
                             // returns an object. Any other outcome, including a failed lookup, creates
                             // a new customer.
-                            if (CurrentException == "OK" && CustomerByEmail != null)
+                            if (CustomerStatus == "OK" && CustomerByEmail != null)
                             {
                                 invoiceIns.CustomerID = CustomerByEmail.CustomerID;
                             }
@@ -294,11 +294,11 @@ namespace KashFlowPayPal
                                 customerIns.Postcode = resTransDetails.PaymentTransactionDetails.PayerInfo.Address.PostalCode;
                                 customerIns.Notes = "Created by PPKonnect";
                             
-                                int newCustomerID = ka.InsertCustomer(PayPalConstants.KASH_API_USERNAME, PayPalConstants.KASH_API_PASSWORD, customerIns, out CurrentException, out CurrentException2);
+                                int newCustomerID = ka.InsertCustomer(PayPalConstants.KASH_API_USERNAME, PayPalConstants.KASH_API_PASSWORD, customerIns, out CustomerStatus, out CustomerStatusDetail);
 
-                                if (CurrentException != "OK")
+                                if (CustomerStatus != "OK")
                                 {
-                                    lblMessage.Text = "Customer can not be inserted." + CurrentException2;
+                                    lblMessage.Text = "Customer can not be inserted." + CustomerStatusDetail;
                                     // The link is shown only when the service message ends with
                                     // "access list", pointing the user to the page opened by
                                     // lnkAccesslist.
@@ -324,15 +324,15 @@ namespace KashFlowPayPal
                         invoiceIns.InvoiceDate = resTransDetails.PaymentTransactionDetails.PaymentInfo.PaymentDate;
                         invoiceIns.DueDate = resTransDetails.PaymentTransactionDetails.PaymentInfo.PaymentDate;
 
-                        string InvoiceException = "";
-                        string InvoiceException2 = "";
+                        string Status = "";
+                        string StatusDetail = "";
 
-                        int InvoiceNumber = ka.InsertInvoice(PayPalConstants.KASH_API_USERNAME, PayPalConstants.KASH_API_PASSWORD, invoiceIns, out InvoiceException, out InvoiceException2);
+                        int InvoiceNumber = ka.InsertInvoice(PayPalConstants.KASH_API_USERNAME, PayPalConstants.KASH_API_PASSWORD, invoiceIns, out Status, out StatusDetail);
 
                         // The payment is recorded only when the invoice insert reports "OK". A failed
                         // invoice or payment shows KashFlow's message and ends the import, as a
                         // failed customer insert does.
-                        if (InvoiceException == "OK")
+                        if (Status == "OK")
                         {
                             Payment paymentIns = new Payment();
                             paymentIns.PayAccount = Convert.ToInt32(optIni.BankAccountID.Trim());
@@ -344,21 +344,21 @@ namespace KashFlowPayPal
                             paymentIns.PayMethod = 8;
                             paymentIns.PayNote = notetext;
 
-                            int InvoicePaymentID = ka.InsertInvoicePayment(PayPalConstants.KASH_API_USERNAME, PayPalConstants.KASH_API_PASSWORD, paymentIns, out InvoiceException, out InvoiceException2);
-                            if (InvoiceException == "OK")
+                            int InvoicePaymentID = ka.InsertInvoicePayment(PayPalConstants.KASH_API_USERNAME, PayPalConstants.KASH_API_PASSWORD, paymentIns, out Status, out StatusDetail);
+                            if (Status == "OK")
                             {
                                 lblMessage.Text = "Tranasaction has been inserted" + InvoicePaymentID;
                                 Application.DoEvents();
                             }
                             else
                             {
-                                lblMessage.Text = "Payment can not be inserted." + InvoiceException2;
+                                lblMessage.Text = "Payment can not be inserted." + StatusDetail;
                                 return;
                             }
                         }
                         else
                         {
-                            lblMessage.Text = "Invoice can not be inserted." + InvoiceException2;
+                            lblMessage.Text = "Invoice can not be inserted." + StatusDetail;
                             return;
                         }
 
@@ -376,16 +376,16 @@ namespace KashFlowPayPal
                             bankTrans.Comment = "PayPal Fee";
                             bankTrans.moneyout = Decimal.Parse(resTransDetails.PaymentTransactionDetails.PaymentInfo.FeeAmount.Value);
 
-                            int TransID = ka.InsertBankTransaction(PayPalConstants.KASH_API_USERNAME, PayPalConstants.KASH_API_PASSWORD, bankTrans, out InvoiceException, out InvoiceException2);
+                            int TransID = ka.InsertBankTransaction(PayPalConstants.KASH_API_USERNAME, PayPalConstants.KASH_API_PASSWORD, bankTrans, out Status, out StatusDetail);
 
-                            if (InvoiceException == "OK")
+                            if (Status == "OK")
                             {
                                 lblMessage.Text = "PayPal fee has been inserted" + TransID;
                                 Application.DoEvents();
                             }
                             else
                             {
-                                lblMessage.Text = "PayPal fee can not be inserted." + InvoiceException2;
+                                lblMessage.Text = "PayPal fee can not be inserted." + StatusDetail;
                                 return;
                             }
                         }

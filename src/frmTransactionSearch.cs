@@ -218,8 +218,8 @@ namespace KashFlowPayPal
                         if (KashAPI.isUserVATRegistered())
                         {
                         
-                            decimal totalAmount2 = totalAmount;
-                            decimal netamount = 0;
+                            decimal netAmount = totalAmount;
+                            decimal vatDivisor = 0;
                             // A VAT rate of zero skips the division and leaves the whole gross as the
                             // line rate, while still marking the line as VAT-registered.
                             if (optIni.VATRate != 0)
@@ -227,10 +227,10 @@ namespace KashFlowPayPal
                                 // Gross is treated as VAT-inclusive, so the net line rate is gross
                                 // divided by (1 + rate/100). With a gross of 120.00 and a rate of 20,
                                 // the divisor is 1.20 and the rate becomes 100.00.
-                                netamount = (optIni.VATRate / 100) + 1;
-                                totalAmount2 = totalAmount / netamount;
+                                vatDivisor = (optIni.VATRate / 100) + 1;
+                                netAmount = totalAmount / vatDivisor;
                             }
-                            invoiceLineIns.Rate =  totalAmount2;
+                            invoiceLineIns.Rate =  netAmount;
                             invoiceLineIns.VatRate = optIni.VATRate;
                         }
                         else
@@ -406,7 +406,7 @@ namespace KashFlowPayPal
             {
                 // MultiSelect is off, so at most one item is selected and the loop stops at the
                 // first match.
-                if (Convert.ToBoolean(lvi.Selected) == true)
+                if (lvi.Selected)
                 {
                     frmSearchDetailView fsdv = new frmSearchDetailView();
                     // The transaction ID is passed through a static field before the dialog is
